@@ -63,16 +63,18 @@ namespace ZenvaVex
         {
             using (frmStream objMain = Shown())
             {
-                string[] strRead = WhileOpen<frmAbout>(objMain.mnuAbout.PerformClick, objAbout =>
+                frmAbout objAbout = null;
+                string[] strRead = WhileOpen<frmAbout>(objMain.mnuAbout.PerformClick, objForm =>
                 {
-                    string[] strValues = { objAbout.lblProgramName.Text, objAbout.lblVersion.Text, objAbout.lnkVersionLink.Text };
-                    objAbout.cmdOK.PerformClick();
-                    return strValues;
+                    objAbout = objForm;
+                    objForm.cmdOK.PerformClick();
+                    return new[] { objForm.lblProgramName.Text, objForm.lblVersion.Text, objForm.lnkVersionLink.Text };
                 });
                 Assert.Equal("ゲット ストリーム", strRead[0]);
                 Assert.Contains("1.0.0.0", strRead[1]);
                 Assert.Equal("http://blog.example/blog-entry-87.html", strRead[2]);
-                Assert.Empty(Application.OpenForms.OfType<frmAbout>());
+                // WhileOpen's own Close would leave Cancel: OK is what ended the dialog.
+                Assert.Equal(DialogResult.OK, objAbout.DialogResult);
             }
         }
 
