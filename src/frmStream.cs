@@ -144,8 +144,8 @@ namespace ZenvaVex
 
             objVersion.PNM = this.Text;
             objVersion.URI = "ftp://docs.example/Version";
-            objVersion.UID = "updater";
-            objVersion.PWD = "<FTP_PASSWORD>";
+            objVersion.UID = System.Configuration.ConfigurationManager.AppSettings["UID"];
+            objVersion.PWD = System.Configuration.ConfigurationManager.AppSettings["PWD"];
             objVersion.FNM = new Microsoft.VisualBasic.ApplicationServices.AssemblyInfo(System.Reflection.Assembly.GetExecutingAssembly()).AssemblyName + ".txt";
             objVersion.VER = new Microsoft.VisualBasic.ApplicationServices.AssemblyInfo(System.Reflection.Assembly.GetExecutingAssembly()).Version.ToString();
             objVersion.Icon = this.Icon;
