@@ -10,7 +10,7 @@ namespace ZenvaVex
     public partial class frmStream
     {
         private const string mcst_strProgramName = "ゲット ストリーム";
-        private const string msct_strProgramID = "getStream";
+        private const string mcst_strProgramID = "getStream";
         private const string mcst_strCommand = @".\Stream.bat";
         private const string mcst_strStreams = @".\Stream.txt";
 
@@ -130,7 +130,7 @@ namespace ZenvaVex
 
         private void mnuContents_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://docs.example/help/" + msct_strProgramID + "/" + msct_strProgramID + "_1_0.pdf");
+            System.Diagnostics.Process.Start("http://docs.example/help/" + mcst_strProgramID + "/" + mcst_strProgramID + "_1_0.pdf");
         }
 
         private void mnuDemand_Click(object sender, EventArgs e)
